@@ -48,9 +48,7 @@ namespace Tekla.Technology.Akit.UserScript
 			akit.PushButton("create_button" ,"macro_10000026");
 			akit.ValueChange("main_frame" ,"sel_filter" ,"CIS_Brace_FP");
 			akit.Callback("acmdSelectAll" ,"" ,"main_frame");
-			// The file name is used exactly as spelled here, so renaming it changes the output
-			// file.
-			akit.ValueChange("macro_10000026" ,"stepfile" ,"breace_fp.stp");
+			akit.ValueChange("macro_10000026" ,"stepfile" ,"brace_fp.stp");
 			akit.PushButton("create_button" ,"macro_10000026");
 			akit.ValueChange("main_frame" ,"sel_filter" ,"CIS_Grating");
 			akit.Callback("acmdSelectAll" ,"" ,"main_frame");
